@@ -596,7 +596,9 @@ namespace DriveMapper
 			// Settings are saved here, so mappings are kept whether the form is closed by Exit,
 			// the tray menu or the window itself.
 			SaveSettings();
-			Application.Exit();
+			// Application.Exit raises FormClosing again; a runtime that does not guard against
+			// that re-entry would loop here forever.
+			if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
 		}
 
 		private void btnUsers_Click(object sender, EventArgs e)
