@@ -204,8 +204,6 @@ namespace DriveMapper.Tests
                 Field<CheckBox>(window, "chkSave").Checked = true;
 
                 exit(window);
-                // Takes the quit message that Application.Exit posts, as the ended program would.
-                Application.DoEvents();
 
                 Assert.True(window.IsDisposed);
                 Properties.Settings.Default.Reload();

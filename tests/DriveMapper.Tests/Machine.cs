@@ -91,6 +91,9 @@ namespace DriveMapper.Tests
             {
                 form.Dispose();
             }
+            // Takes the quit message that Application.Exit posts on closing the window, as the
+            // ended program would, so that the next test's dialogs get their own loop.
+            Application.DoEvents();
             Directory.Delete(Path.Combine(Shares, ".."), true);
         }
     }

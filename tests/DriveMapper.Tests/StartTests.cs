@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -11,6 +12,7 @@ namespace DriveMapper.Tests
     /// </summary>
     public class StartTests : Machine
     {
+        private readonly List<Process> programs = new List<Process>();
         private readonly string home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "drvmap-home-" + Guid.NewGuid().ToString("N"))).FullName;
 
         private Process Start()
@@ -18,7 +20,8 @@ namespace DriveMapper.Tests
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DriveMapper.exe") + "\"");
             start.UseShellExecute = false;
             start.EnvironmentVariables["HOME"] = home;
-            return Process.Start(start);
+            programs.Add(Process.Start(start));
+            return programs[programs.Count - 1];
         }
 
         private static string Xdotool(string arguments)
@@ -68,11 +71,11 @@ namespace DriveMapper.Tests
 
             Assert.False(second.HasExited);
             Assert.Equal("", Xdotool("search --onlyvisible --name \"^Drive Mapper$\""));
-            second.Kill();
         }
 
         public override void Dispose()
         {
+            programs.FindAll(program => !program.HasExited).ForEach(program => program.Kill());
             base.Dispose();
             Directory.Delete(home, true);
         }
