@@ -684,7 +684,7 @@ namespace DriveMapper
 			this.unmapi.Location = new System.Drawing.Point(237, 134);
 			this.unmapi.Name = "unmapi";
 			this.unmapi.Size = new System.Drawing.Size(32, 22);
-			this.unmapi.TabIndex = 21;
+			this.unmapi.TabIndex = 20;
 			this.unmapi.UseVisualStyleBackColor = true;
 			this.unmapi.Click += new System.EventHandler(this.unmapi_Click);
 			// 

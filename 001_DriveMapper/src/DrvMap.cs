@@ -165,9 +165,9 @@ namespace DriveMapper
 		}
 
 		/// <summary>
-		/// Writes one UNC path and one account name per drive, D to Z, only when "Save on Exit" is
-		/// checked. Any exception is swallowed, so a failed save leaves the earlier settings in
-		/// place.
+		/// Writes one UNC path and one account name per drive, D to Z, when "Save on Exit" is
+		/// checked, and clears them when it is not. Any exception is swallowed, so a failed save
+		/// leaves the earlier settings in place.
 		/// </summary>
 		private void SaveSettings()
 		{
@@ -196,6 +196,15 @@ namespace DriveMapper
 					Properties.Settings.Default.trayiconstart = chkTrayIcon.Checked;
 					Properties.Settings.Default.mappaths = mappaths;
 					Properties.Settings.Default.mapaccounts = mapaccounts;
+					Properties.Settings.Default.Save();
+				}
+				else
+				{
+					// Nothing saved earlier is restored at the next start, and with no saved path
+					// list LoadSettings leaves "Save on Exit" unchecked.
+					Properties.Settings.Default.trayiconstart = false;
+					Properties.Settings.Default.mappaths = null;
+					Properties.Settings.Default.mapaccounts = null;
 					Properties.Settings.Default.Save();
 				}
 			}
@@ -228,6 +237,9 @@ namespace DriveMapper
 						// Indexed by position, so the stored lists are expected to hold 23 entries
 						// in D..Z order, as SaveSettings writes them.
 						cmbunc.Text = mappaths[r];
+						// The text enables Map through TextChanged; a row that RefreshMapInfo found mapped
+						// or locked keeps it disabled.
+						if (GetLinkLabel(Convert.ToChar(r + 68).ToString()).Text != string.Empty) GetMapBtn(Convert.ToChar(r + 68).ToString()).Enabled = false;
 						cmbuser = GetUserCmb(Convert.ToChar(r + 68).ToString());
 						// The user combo is a DropDownList, so this text is applied only when it
 						// matches an entry. RefreshAccountInfo must therefore fill the list first,

@@ -179,12 +179,14 @@ namespace DriveMapper.Tests
             Assert.True(Field<CheckBox>(next, "chkSave").Checked);
             Assert.True(Field<CheckBox>(next, "chkTrayIcon").Checked);
 
-            // Unchecked, nothing is saved: the start after that still shows the earlier rows.
-            Field<ComboBox>(next, "uncj").Text = "";
+            // Unchecked, what was saved is dropped: the start after that restores nothing.
             Field<CheckBox>(next, "chkSave").Checked = false;
             next.Close();
             Properties.Settings.Default.Reload();
-            Assert.Equal(Share, Field<ComboBox>(Open(), "uncj").Text);
+            DrvMap last = Open();
+            Assert.Equal("", Field<ComboBox>(last, "uncj").Text);
+            Assert.False(Field<CheckBox>(last, "chkSave").Checked);
+            Assert.False(Field<CheckBox>(last, "chkTrayIcon").Checked);
         }
 
         [Fact]
