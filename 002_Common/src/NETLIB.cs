@@ -63,7 +63,7 @@ namespace Common
             }
 
             // Strip leading slashes
-            while (Text.Substring(0, 1) == "\\")
+            while (Text.Substring(0, 1) == "\\" || Text.Substring(0, 1) == "/")
             {
                 Text = Text.Substring(1, Text.Length - 1);
             }
@@ -73,7 +73,7 @@ namespace Common
             }
 
             // Strip trailing slashes
-            while (Text.EndsWith("\\"))
+            while (Text.EndsWith("\\") || Text.EndsWith("/"))
             {
                 Text = Text.Substring(0, Text.Length - 1);
             }
@@ -304,13 +304,15 @@ namespace Common
 
             try
             {
-                LogWriter = File.AppendText(LogPath + LogCategory);
-                LogWriter.AutoFlush = true;
-                // Each record is one tab-separated line: local time, level, user, Class.Method,
-                // text. Newlines in the text are flattened so that one record always stays on one
-                // line.
-                LogWriter.Write(DateTime.Now.ToString() + "\t" + LogDesc + "\t" + LogUser + "\t" + LogFunction + "\t" + StripCarriageReturn(LogText) + System.Environment.NewLine);
-                LogWriter.Close();
+                using (LogWriter = File.AppendText(LogPath + LogCategory))
+                {
+                    LogWriter.AutoFlush = true;
+                    // Each record is one tab-separated line: local time, level, user, Class.Method,
+                    // text. Newlines in the text are flattened so that one record always stays on
+                    // one line.
+                    LogWriter.Write(DateTime.Now.ToString() + "\t" + LogDesc + "\t" + LogUser + "\t" + LogFunction + "\t" + StripCarriageReturn(LogText) + System.Environment.NewLine);
+                    LogWriter.Close();
+                }
             }
             catch (Exception)
             {
@@ -391,7 +393,7 @@ namespace Common
             /// Wraps NetMap.NetUse. Failures never reach the caller as exceptions. A positive Win32
             /// error code is turned into an exception only so the shared catch can write it to
             /// SysEvent.log, and the raw code is still returned. Zero means success. Exceptions
-            /// thrown by the call itself are logged too, and the method then returns 0.
+            /// thrown by the call itself are logged too, and the method then returns -1.
             /// </summary>
             public int NetUse(string LocalDevice, string ShareName, string Domain, string User, string Password, bool Persistent)
             {
@@ -400,7 +402,7 @@ namespace Common
                 //If ShareName contains IPC$, device type is automatically set to Any and NULL device is used
                 //If pwd is "" then use the password in cache
 
-                int errorCode = 0;
+                int errorCode = -1;
                 try
                 {
                     errorCode = NetMap.NetUse(LocalDevice, ShareName, Domain, User, Password, Persistent);
@@ -454,7 +456,7 @@ namespace Common
             {
                 //Same as NET USE DELETE command
 
-                int errorCode = 0;
+                int errorCode = -1;
                 try
                 {
                     errorCode = NetMap.NetUseDelete(ShareName);
@@ -592,15 +594,16 @@ namespace Common
                 string data = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
                 byte[] buffer = Encoding.ASCII.GetBytes(data);
                 int timeout = 120;
-                PingReply reply = pingSender.Send(HostName, timeout, buffer, options);
+                PingReply reply;
+                using (pingSender) reply = pingSender.Send(HostName, timeout, buffer, options);
 
                 if (reply.Status == IPStatus.Success)
                 {
                     pingable = true;
                     Console.WriteLine("Address: {0}", reply.Address.ToString());
                     Console.WriteLine("RoundTrip time: {0}", reply.RoundtripTime);
-                    Console.WriteLine("Time to live: {0}", reply.Options.Ttl);
-                    Console.WriteLine("Don't fragment: {0}", reply.Options.DontFragment);
+                    Console.WriteLine("Time to live: {0}", reply.Options?.Ttl);
+                    Console.WriteLine("Don't fragment: {0}", reply.Options?.DontFragment);
                     Console.WriteLine("Buffer size: {0}", reply.Buffer.Length);
                 }
                 return (pingable);
@@ -623,7 +626,8 @@ namespace Common
                 string data = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
                 byte[] buffer = Encoding.ASCII.GetBytes(data);
                 int timeout = 120;
-                PingReply reply = pingSender.Send(HostName, timeout, buffer, options);
+                PingReply reply;
+                using (pingSender) reply = pingSender.Send(HostName, timeout, buffer, options);
                 
                 if (reply.Status == IPStatus.Success)
                 {
@@ -633,8 +637,8 @@ namespace Common
 
                     Console.WriteLine("Address: {0}", reply.Address.ToString());
                     Console.WriteLine("RoundTrip time: {0}", reply.RoundtripTime);
-                    Console.WriteLine("Time to live: {0}", reply.Options.Ttl);
-                    Console.WriteLine("Don't fragment: {0}", reply.Options.DontFragment);
+                    Console.WriteLine("Time to live: {0}", reply.Options?.Ttl);
+                    Console.WriteLine("Don't fragment: {0}", reply.Options?.DontFragment);
                     Console.WriteLine("Buffer size: {0}", reply.Buffer.Length);
                 }
                 return (pingable);
@@ -654,7 +658,8 @@ namespace Common
                 string data = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
                 byte[] buffer = Encoding.ASCII.GetBytes(data);
                 int timeout = 120;
-                PingReply reply = pingSender.Send(HostName, timeout, buffer, options);
+                PingReply reply;
+                using (pingSender) reply = pingSender.Send(HostName, timeout, buffer, options);
                 
                 if (reply.Status == IPStatus.Success)
                 {
@@ -678,7 +683,8 @@ namespace Common
                 string data = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
                 byte[] buffer = Encoding.ASCII.GetBytes(data);
                 int timeout = 120;
-                PingReply reply = pingSender.Send(HostName, timeout, buffer, options);
+                PingReply reply;
+                using (pingSender) reply = pingSender.Send(HostName, timeout, buffer, options);
                 
                 if (reply.Status == IPStatus.Success)
                 {
