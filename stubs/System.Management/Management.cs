@@ -1,7 +1,8 @@
 // Stand-in for WMI (System.Management), which Mono does not implement. It holds only the members
 // that SystemInfoLib.SysManagement calls, and answers the WQL it sends from this machine:
 // Win32_OperatingSystem, Win32_Service (the processes running here, by name) and
-// Win32_LogicalDisk (each letter of WIN32_STUB_FIXED, default "C", standing for /), with
+// Win32_LogicalDisk (each letter of WIN32_STUB_FIXED, default "C", standing for /, and each of
+// WIN32_STUB_EMPTY, a drive with no medium: no size, free space or file system), with
 // "WHERE Name = '...'" or "WHERE Name LIKE '...'". Only 127.0.0.1 answers; any other computer
 // fails at Connect as an unreachable WMI server does.
 using System.Collections;
@@ -47,7 +48,7 @@ namespace System.Management
         public string QueryString { get; }
     }
 
-    public class ManagementObject
+    public class ManagementObject : IDisposable
     {
         private readonly IDictionary<string, object> properties;
 
@@ -60,9 +61,13 @@ namespace System.Management
         {
             get { return properties[propertyName]; }
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly List<ManagementObject> objects;
 
@@ -75,9 +80,13 @@ namespace System.Management
         {
             return objects.GetEnumerator();
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private static readonly Regex Wql = new Regex(@"^\s*SELECT\s+.+?\s+FROM\s+(\w+)\s*(?:WHERE\s+(\w+)\s*(=|LIKE)\s*'((?:[^'\\]|\\.)*)'\s*)?$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
@@ -106,6 +115,10 @@ namespace System.Management
             return new ManagementObjectCollection(rows.Select(row => new ManagementObject(row)).ToList());
         }
 
+        public void Dispose()
+        {
+        }
+
         private static IEnumerable<Dictionary<string, object>> Rows(string className)
         {
             switch (className.ToUpperInvariant())
@@ -125,7 +138,10 @@ namespace System.Management
                     return (Environment.GetEnvironmentVariable("WIN32_STUB_FIXED") ?? "C")
                         .Select(letter => new Dictionary<string, object> {
                             { "Name", letter + ":" }, { "Size", (ulong)root.TotalSize },
-                            { "FreeSpace", (ulong)root.TotalFreeSpace }, { "FileSystem", root.DriveFormat } });
+                            { "FreeSpace", (ulong)root.TotalFreeSpace }, { "FileSystem", root.DriveFormat } })
+                        .Concat((Environment.GetEnvironmentVariable("WIN32_STUB_EMPTY") ?? "")
+                        .Select(letter => new Dictionary<string, object> {
+                            { "Name", letter + ":" }, { "Size", null }, { "FreeSpace", null }, { "FileSystem", null } }));
                 default:
                     throw new ArgumentException("Invalid class: " + className);
             }

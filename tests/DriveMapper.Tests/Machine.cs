@@ -28,6 +28,7 @@ namespace DriveMapper.Tests
             Opened = Path.Combine(Logs, "opened.txt");
             Environment.SetEnvironmentVariable("WIN32_STUB_SHARES", Shares);
             Environment.SetEnvironmentVariable("WIN32_STUB_FIXED", null);
+            Environment.SetEnvironmentVariable("WIN32_STUB_EMPTY", null);
             Environment.SetEnvironmentVariable("STUB_OPEN_LOG", Opened);
             Properties.Settings.Default.Reset();
         }

@@ -116,10 +116,22 @@ namespace DriveMapper.Tests
 
             Assert.Null(info.OperatingSystemEx("otherhost", "user", "password"));
             Assert.Equal(0, info.MemoryTotalPhysicalEx("otherhost", null, null));
-            Near(DateTime.UtcNow, info.SystemUpTimeEx("otherhost", null, null));
+            Assert.Equal(DateTime.MinValue, info.SystemUpTimeEx("otherhost", null, null));
 
             Assert.Contains("\tERR\ttester\tSysInfo.OperatingSystemEx\tComputer=otherhost, The RPC server is unavailable.", Log);
             Assert.Equal(3, Log.Split('\n').Count(line => line.Contains("\tERR\t")));
+        }
+
+        [Fact]
+        public void ADriveWithNoMediumHasNoSizeAndNoError()
+        {
+            SysInfo info = new SysInfo("tester", Logs);
+            Environment.SetEnvironmentVariable("WIN32_STUB_EMPTY", "R");
+
+            Assert.Equal(0, info.DriveTotalSpaceEx("R:", null, null, null));
+            Assert.Equal(0, info.DriveFreeSpaceEx("R:", null, null, null));
+            Assert.Null(info.DriveFileSystem("R:", null, null, null));
+            Assert.Equal("", Log);
         }
 
         [Fact]

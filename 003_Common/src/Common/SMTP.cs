@@ -54,10 +54,13 @@ namespace Common
                 MailServer = "localhost";
             }
 
-            // SmtpClient is not disposed. Send blocks until the message is delivered or an
-            // exception is thrown.
-            System.Net.Mail.SmtpClient sc = new System.Net.Mail.SmtpClient(MailServer);
-            sc.Send(msg);
+            // Send blocks until the message is delivered or an exception is thrown. The client and
+            // the message are disposed either way.
+            using (msg)
+            using (System.Net.Mail.SmtpClient sc = new System.Net.Mail.SmtpClient(MailServer))
+            {
+                sc.Send(msg);
+            }
 
         }
 

@@ -231,10 +231,10 @@ namespace SystemInfoLib
         /// <returns></returns>
         public DateTime SystemUpTimeEx(String Computer, String UserName, String Password)
         {
-            // On failure this returns the current UTC time rather than a sentinel, so a caller
-            // cannot tell an error from a real value. A successful call returns the boot time as
-            // parsed, with no time-zone conversion.
-            DateTime dtReturnValue = DateTime.UtcNow;
+            // On failure this returns DateTime.MinValue, so a caller can tell an error from a
+            // real value. A successful call returns the boot time as parsed, with no time-zone
+            // conversion.
+            DateTime dtReturnValue = DateTime.MinValue;
 
             //IMPORTANT:  Passing "127.0.0.1" (local) to ManagementScope with Usename and Password will thrown an "Access is denied" exception
             //for standalone and domain-joined machines.

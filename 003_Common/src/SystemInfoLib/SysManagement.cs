@@ -88,18 +88,17 @@ namespace SystemInfoLib
 
             ObjectQuery Query = new ObjectQuery(sql);
 
-            ManagementObjectSearcher Searcher = new ManagementObjectSearcher(ms, Query);
-
-            ManagementObjectCollection Objects = Searcher.Get();
-
-            // Only the first result is read, so there is no defined choice when several rows
-            // match.
-            foreach (ManagementObject mgtObject in Objects)
+            using (ManagementObjectSearcher Searcher = new ManagementObjectSearcher(ms, Query))
+            using (ManagementObjectCollection Objects = Searcher.Get())
             {
-                // This throws NullReferenceException when the property value is null, for example
-                // Size on an empty drive.
-                strReturnValue = mgtObject[PropertyName].ToString();
-                break;
+                // Only the first result is read, so there is no defined choice when several rows
+                // match.
+                foreach (ManagementObject mgtObject in Objects)
+                {
+                    // A null property value, for example Size on an empty drive, gives null.
+                    using (mgtObject) strReturnValue = mgtObject[PropertyName]?.ToString();
+                    break;
+                }
             }
 
             return (strReturnValue);
