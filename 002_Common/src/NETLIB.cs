@@ -67,17 +67,9 @@ namespace Common
             {
                 Text = Text.Substring(1, Text.Length - 1);
             }
-            while (Text.Substring(0, 1) == "/")
-            {
-                Text = Text.Substring(1, Text.Length - 1);
-            }
 
             // Strip trailing slashes
             while (Text.EndsWith("\\") || Text.EndsWith("/"))
-            {
-                Text = Text.Substring(0, Text.Length - 1);
-            }
-            while (Text.EndsWith("/"))
             {
                 Text = Text.Substring(0, Text.Length - 1);
             }
@@ -311,7 +303,6 @@ namespace Common
                     // text. Newlines in the text are flattened so that one record always stays on
                     // one line.
                     LogWriter.Write(DateTime.Now.ToString() + "\t" + LogDesc + "\t" + LogUser + "\t" + LogFunction + "\t" + StripCarriageReturn(LogText) + System.Environment.NewLine);
-                    LogWriter.Close();
                 }
             }
             catch (Exception)
