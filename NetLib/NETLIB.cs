@@ -562,7 +562,6 @@ namespace Common
                 return hostIPAddress;
             }
         }
-    }
 
         // Ping Class
         internal class NetPing
@@ -766,7 +765,7 @@ namespace Common
 
                 int ReturnCode = 0;
                 int DeviceType;
-                int SavePwd;
+                int ConnectFlags;
                 string netUser = null;
 
                 if (LocalDevice != null && LocalDevice == "")
@@ -810,16 +809,16 @@ namespace Common
                     DeviceType = Convert.ToInt32(RESOURCE_TYPE.RESOURCETYPE_ANY);
                 }
 
-                // SavePwd is passed as dwFlags. A value of 1 is CONNECT_UPDATE_PROFILE, which
+                // ConnectFlags is passed as dwFlags. A value of 1 is CONNECT_UPDATE_PROFILE, which
                 // makes Windows restore the mapping at the next logon. A value of 0 leaves the
                 // mapping for the current session only.
                 if (Persistent == true)
                 {
-                    SavePwd = 1;
+                    ConnectFlags = 1;
                 }
                 else
                 {
-                    SavePwd = 0;
+                    ConnectFlags = 0;
                 }
 
                 //***Create NETRESOURCE structure
@@ -834,15 +833,15 @@ namespace Common
 
                 if (netUser == null && Password == null)
                 {
-                    ReturnCode = WNetAddConnection2A(RemoteResource, null, null, SavePwd);
+                    ReturnCode = WNetAddConnection2A(RemoteResource, null, null, ConnectFlags);
                 }
                 else if (Password == "")
                 {
-                    ReturnCode = WNetAddConnection2A(RemoteResource, null, netUser,SavePwd);
+                    ReturnCode = WNetAddConnection2A(RemoteResource, null, netUser,ConnectFlags);
                 }
                 else
                 {
-                    ReturnCode = WNetAddConnection2A(RemoteResource, Password,netUser,SavePwd);
+                    ReturnCode = WNetAddConnection2A(RemoteResource, Password,netUser,ConnectFlags);
                 }
 
                 return (ReturnCode);
@@ -884,3 +883,4 @@ namespace Common
                 return (null);
             }
         }
+    }
