@@ -115,11 +115,11 @@ namespace SystemInfoLib
         /// </summary>
         internal static String OSCaption(String Computer, String UserName, String Password)
         {
-            String strReturnValue = "";
+            String sql = "";
 
-            strReturnValue += "SELECT Caption FROM Win32_OperatingSystem ";
+            sql += "SELECT Caption FROM Win32_OperatingSystem ";
 
-            return (QuerySystem(strReturnValue, "Caption", Computer, UserName, Password));
+            return (QuerySystem(sql, "Caption", Computer, UserName, Password));
 
         } 
 
@@ -129,12 +129,12 @@ namespace SystemInfoLib
         /// </summary>
         internal static String OSVersion(String Computer, String UserName, String Password)
         {
-            String strReturnValue = "";
+            String sql = "";
 
 
-            strReturnValue += "SELECT Version FROM Win32_OperatingSystem ";
+            sql += "SELECT Version FROM Win32_OperatingSystem ";
 
-            return (QuerySystem(strReturnValue, "Version", Computer, UserName, Password));
+            return (QuerySystem(sql, "Version", Computer, UserName, Password));
 
         } 
 
@@ -146,13 +146,13 @@ namespace SystemInfoLib
         /// </summary>
         internal static DateTime OSLastBootUpTime(String Computer, String UserName, String Password)
         {            
-            String strReturnValue = "";
+            String sql = "";
 
 
-            strReturnValue += "SELECT LastBootUpTime FROM Win32_OperatingSystem ";
+            sql += "SELECT LastBootUpTime FROM Win32_OperatingSystem ";
 
             // A null query result, when no row is returned, parses to DateTime.MinValue.
-            return ParseCIMDateTime(QuerySystem(strReturnValue, "LastBootUpTime", Computer, UserName, Password));
+            return ParseCIMDateTime(QuerySystem(sql, "LastBootUpTime", Computer, UserName, Password));
 
         }
 
@@ -162,14 +162,14 @@ namespace SystemInfoLib
         /// </summary>
         internal static decimal OSTotalVisibleMemorySize(String Computer, String UserName, String Password)
         {
-            String strReturnValue = "";
+            String sql = "";
 
 
             //kbytes -> mbytes
-            strReturnValue += "SELECT TotalVisibleMemorySize FROM Win32_OperatingSystem ";
+            sql += "SELECT TotalVisibleMemorySize FROM Win32_OperatingSystem ";
 
             // Convert.ToDecimal(null) gives 0, so a missing row returns 0 instead of throwing.
-            return (Convert.ToDecimal(QuerySystem(strReturnValue, "TotalVisibleMemorySize", Computer, UserName, Password)) / 1024);
+            return (Convert.ToDecimal(QuerySystem(sql, "TotalVisibleMemorySize", Computer, UserName, Password)) / 1024);
 
         }
 
@@ -179,13 +179,13 @@ namespace SystemInfoLib
         /// </summary>
         internal static decimal OSFreePhysicalMemory(String Computer, String UserName, String Password)
         {
-            String strReturnValue = "";
+            String sql = "";
 
 
             //kbytes -> mbytes
-            strReturnValue += "SELECT FreePhysicalMemory FROM Win32_OperatingSystem ";
+            sql += "SELECT FreePhysicalMemory FROM Win32_OperatingSystem ";
 
-            return (Convert.ToDecimal(QuerySystem(strReturnValue, "FreePhysicalMemory", Computer, UserName, Password)) / 1024);
+            return (Convert.ToDecimal(QuerySystem(sql, "FreePhysicalMemory", Computer, UserName, Password)) / 1024);
 
         }
 
@@ -207,14 +207,14 @@ namespace SystemInfoLib
         /// <returns></returns>
         internal static String ServiceState(String ServiceName, String Computer, String UserName, String Password)
         {
-            String strReturnValue = "";
+            String sql = "";
 
-            strReturnValue += "SELECT Name, State FROM Win32_Service ";
+            sql += "SELECT Name, State FROM Win32_Service ";
             // The name is escaped so that a quote in ServiceName cannot end the literal. Wildcards
             // are left unescaped on purpose so they still work in LIKE.
-            strReturnValue += "WHERE Name like '" + EscapeWql(ServiceName) + "' ";
+            sql += "WHERE Name like '" + EscapeWql(ServiceName) + "' ";
 
-            return (QuerySystem(strReturnValue, "State",  Computer, UserName, Password));
+            return (QuerySystem(sql, "State",  Computer, UserName, Password));
 
         }
 
@@ -234,14 +234,14 @@ namespace SystemInfoLib
         /// <returns></returns>
         internal static decimal DiskSize(String Drive, String Computer, String UserName, String Password)
         {
-            String strReturnValue = "";
+            String sql = "";
 
-            strReturnValue += "SELECT Name, Size FROM Win32_LogicalDisk ";
+            sql += "SELECT Name, Size FROM Win32_LogicalDisk ";
             // Equality is used here, not LIKE, so wildcards in Drive do not match.
-            strReturnValue += "WHERE Name = '" + EscapeWql(Drive) + "'";
+            sql += "WHERE Name = '" + EscapeWql(Drive) + "'";
 
             //bytes -> gbytes
-            return (Convert.ToDecimal(QuerySystem(strReturnValue, "Size", Computer, UserName, Password)) / 1024 / 1024 / 1024);
+            return (Convert.ToDecimal(QuerySystem(sql, "Size", Computer, UserName, Password)) / 1024 / 1024 / 1024);
 
 
         }
@@ -257,15 +257,15 @@ namespace SystemInfoLib
         /// <returns></returns>
         internal static decimal DiskFreeSpace(String Drive, String Computer, String UserName, String Password)
         {
-            String strReturnValue = "";
+            String sql = "";
 
-            strReturnValue += "SELECT Name, FreeSpace FROM Win32_LogicalDisk ";
+            sql += "SELECT Name, FreeSpace FROM Win32_LogicalDisk ";
             // Drive must be a full Name value such as "C:". A bare letter matches nothing and
             // returns 0.
-            strReturnValue += "WHERE Name = '" + EscapeWql(Drive) + "'";
+            sql += "WHERE Name = '" + EscapeWql(Drive) + "'";
 
             //bytes -> gbytes
-            return (Convert.ToDecimal(QuerySystem(strReturnValue, "FreeSpace", Computer, UserName, Password)) / 1024 / 1024 / 1024);
+            return (Convert.ToDecimal(QuerySystem(sql, "FreeSpace", Computer, UserName, Password)) / 1024 / 1024 / 1024);
 
         }
 
@@ -280,12 +280,12 @@ namespace SystemInfoLib
         /// <returns></returns>
         internal static String DiskFileSystem(String Drive, String Computer, String UserName, String Password)
         {
-            String strReturnValue = "";
+            String sql = "";
 
-            strReturnValue += "SELECT Name, FileSystem FROM Win32_LogicalDisk ";
-            strReturnValue += "WHERE Name = '" + EscapeWql(Drive) + "'";
+            sql += "SELECT Name, FileSystem FROM Win32_LogicalDisk ";
+            sql += "WHERE Name = '" + EscapeWql(Drive) + "'";
 
-            return (QuerySystem(strReturnValue, "FileSystem", Computer, UserName, Password));
+            return (QuerySystem(sql, "FileSystem", Computer, UserName, Password));
 
         }
         #endregion
