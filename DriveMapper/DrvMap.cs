@@ -332,7 +332,7 @@ namespace DriveMapper
 			string domain = null;
 			string username = null;
 			string password = null;
-			string[] settings;
+			string[] userparts;
 
 			if (cmbuser.Text != string.Empty)
 			{
@@ -342,9 +342,9 @@ namespace DriveMapper
 				// the first two parts are used, so "A\B\C" gives domain "A" and user "B".
 				if (username.Contains("\\"))
 				{
-					settings = username.Split("\\".ToCharArray());
-					domain = settings[0];
-					username = settings[1];
+					userparts = username.Split("\\".ToCharArray());
+					domain = userparts[0];
+					username = userparts[1];
 				}
 			}
 
