@@ -6,7 +6,6 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Runtime.InteropServices;
 using System.Net.NetworkInformation;
-using System.Net.Mail;
 using Common;
 
 namespace Common
